@@ -1,0 +1,6 @@
+namespace Agilent.B1500.Instrumentation.Models.Spa.Intrinsics.ServiceInterface
+{
+    public interface ISlot
+    {
+    }
+}
