@@ -54,11 +54,10 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Functions.ServiceInterfac
 
         protected override NlsMessage CreateNlsMessage(string key)
         {
-            string sKey = key;
             // Message arguments are ordered code first, then reason, so the localized text must
             // use that order for its placeholders.
             object[] args = new object[] { this.code, this.reason };
-            return new NlsMessage(sKey, args);
+            return new NlsMessage(key, args);
         }
     }
 }
